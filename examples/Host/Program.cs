@@ -29,6 +29,7 @@ namespace MIBERA.Host
                 string[] pair = argument.Split(new char[] { '=' }, 2);
                 namedArgumentValues[pair[0]] = pair[1];
             }
+            // Start runs the workflow on this thread until it waits in listenActivity1, so employeeActivity1 has set document.Employee.
             runtime.CreateWorkflow(typeof(MyWorkflow), namedArgumentValues, instanceId).Start();
 
             while (document.Category == Category.Pending)
